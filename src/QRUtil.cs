@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Windows.Media.Imaging;
 using ZXing;
@@ -36,7 +37,7 @@ namespace wpflib
 
 		public static string readPngMetadata (string fname)
 		{
-			return ((BitmapMetadata)loadFrame (fname).Metadata).GetQuery (kMetadataQuery) as string;
+			return readFrame (fname, frame => ((BitmapMetadata)frame.Metadata).GetQuery (kMetadataQuery) as string);
 		}
 
 		/// <summary>
@@ -47,22 +48,22 @@ namespace wpflib
 			var reader = new ZXing.Presentation.BarcodeReader ();
 			reader.Options.PossibleFormats = new[] { BarcodeFormat.QR_CODE };
 			reader.Options.CharacterSet = "UTF-8";
-			Result result = reader.Decode (loadFrame (fname));
+			Result result = readFrame (fname, frame => reader.Decode (frame));
 			return result == null ? null : result.Text;
 		}
 
 		public static string getImageSize (string fname)
 		{
-			return loadFrame (fname).PixelWidth.ToString ();
+			return readFrame (fname, frame => frame.PixelWidth.ToString ());
 		}
 
 		/// <summary>
-		/// The whole file is read and closed at once, so that it can be written over next.
+		/// The whole file is loaded and read before it is closed, so that it can be written over next.
 		/// </summary>
-		static BitmapFrame loadFrame (string fname)
+		static T readFrame<T> (string fname, Func<BitmapFrame, T> read)
 		{
 			using(FileStream fs = new FileStream (fname, FileMode.Open, FileAccess.Read)) {
-				return BitmapFrame.Create (fs, BitmapCreateOptions.PreservePixelFormat, BitmapCacheOption.OnLoad);
+				return read (BitmapFrame.Create (fs, BitmapCreateOptions.PreservePixelFormat, BitmapCacheOption.OnLoad));
 			}
 		}
 	}
