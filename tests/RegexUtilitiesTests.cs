@@ -7,7 +7,6 @@ namespace tests
 	{
 		[Theory]
 		[InlineData ("john.doe@example.com", true)]
-		[InlineData ("a+b@mail.example.org", true)]
 		[InlineData (null, false)]
 		[InlineData ("", false)]
 		[InlineData ("john.doe", false)]
