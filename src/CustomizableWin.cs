@@ -40,7 +40,8 @@ namespace wpflib
 			FE_InvalidFileName = -200,
 			FE_InvalidEmailId = -201,
 			FE_InvalidSize = -202,
-			FE_OverWriteError = -203
+			FE_OverWriteError = -203,
+			FE_InvalidQrType = -204
 		}
 		/// <summary>
 		/// The path is always built with a backslash separator and always ends in ".png". For
@@ -446,6 +447,9 @@ namespace wpflib
 				return ((int)ApiQrErrorType.FE_InvalidSize);
 			}
 			var qr = getApiEntry (qrCodeParameters[2]);
+			if(qr == null) {
+				return ((int)ApiQrErrorType.FE_InvalidQrType);
+			}
 			updateFld (qr, null);
 
 			// The values are mapped by position: fds[i] takes qrCodeParameters[i + 5]. A template
