@@ -76,7 +76,7 @@ namespace wpflib
 		{
 			var name = ((string)selectQrcodeType.SelectedValue);
 			qrentry qr;
-			if(!entries.TryGetValue (name, out qr)) {
+			if(name == null || !entries.TryGetValue (name, out qr)) {
 				return null;
 			}
 			return qr;
@@ -560,6 +560,9 @@ namespace wpflib
 		/// </summary>
 		bool checkForValidFields() {
 			var curQr = getEntry();
+			if(curQr == null) {
+				return false;
+			}
 			RegexUtilities objUtil = new RegexUtilities();
 			int numFld = 0;
 			foreach (field fld in curQr.field)
