@@ -204,7 +204,8 @@ namespace wpflib
 				}
 					
 			}
-			catch(Exception) {
+			catch(Exception ex) {
+				MainClass.ShowException (ex);
 			}
 		}
 
