@@ -68,7 +68,7 @@ namespace wpflib
 		Dictionary<string, qrentry> entries;
 		string configXml;
 		bool inEdit;
-		ConfigFileErrorType isConfigFileValid;
+		ConfigFileErrorType configFileStatus;
 		/// <summary>
 		/// Returns null when nothing is selected under a known name.
 		/// </summary>
@@ -102,18 +102,18 @@ namespace wpflib
 				if(entries != null) {
 					selectQrcodeType.ItemsSource = entries.Keys;
 					selectQrcodeType.SelectedIndex = 0;
-					isConfigFileValid = ConfigFileErrorType.None;
+					configFileStatus = ConfigFileErrorType.None;
 
 				} else {
-					isConfigFileValid = ConfigFileErrorType.FileEmpty;
+					configFileStatus = ConfigFileErrorType.FileEmpty;
 				}
 			} else {
-				isConfigFileValid = ConfigFileErrorType.FileNotFound;
+				configFileStatus = ConfigFileErrorType.FileNotFound;
 			}
 		}
 		public int getConfigFileStatus ()
 		{
-			return (int)isConfigFileValid;
+			return (int)configFileStatus;
 		}
 
 		string originalFilename = "";
