@@ -166,12 +166,7 @@ namespace wpflib
 				pattern = pattern.Replace("{endl}", "\n");
 
 				//Escape regex metacharacters used in pattern
-				pattern = Regex.Replace(pattern, @"\*|\+|\?|\||\[|\(|\)|\^|\$|\.|\#", 
-										match => 
-										{
-											string val = match.ToString();
-											return "\\" + val;
-										});
+				pattern = Regex.Replace(pattern, @"\*|\+|\?|\||\[|\(|\)|\^|\$|\.|\#", match => "\\" + match.Value);
 
 				// Each "{id}" placeholder becomes a greedy named group "(?<id>.*)". For example,
 				// the template "MAILTO:{to}" yields "MAILTO:(?<to>.*)" and captures everything
@@ -239,14 +234,11 @@ namespace wpflib
 			XmlSerializer xmlSerializer = new XmlSerializer (typeof(QrMetadata));
 			using(StringReader fs = new StringReader (metadata))
 			using(XmlReader reader = XmlReader.Create (fs, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null })) {
-				var qrtype = (QrMetadata)xmlSerializer.Deserialize (reader);
-				return qrtype;
+				return (QrMetadata)xmlSerializer.Deserialize (reader);
 			}
 		}
 		public static string serializeRaw (string str)
 		{
-			var raw = new Collection<Entry> ();
-			raw.Add (new Entry { id = "txt", value = str });
 			return serializeMetadata ("Text");
 		}
 
